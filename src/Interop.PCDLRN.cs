@@ -45,3 +45,23 @@ namespace PCDLRN
         int GetSize();
     }
 }
+namespace PCDLRN
+{
+    [global::System.Runtime.InteropServices.ComImport]
+    [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [global::System.Runtime.InteropServices.Guid("E971597C-B9E2-4675-AC8C-5CD0FB2FCF48")]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface MiniroutineInfo
+    {
+    }
+}
+namespace PCDLRN
+{
+    [global::System.Runtime.InteropServices.ComImport]
+    [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [global::System.Runtime.InteropServices.Guid("F1E2452D-B50C-41BA-A74E-28AEBAA30EC0")]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface MiniroutineTimeInfo
+    {
+    }
+}
